@@ -7,20 +7,8 @@
 /// {7,8,9,16,17,18,25,26,27}. Every marker has y 63, and its x steps by 30 from 33 to 273. The
 /// method only reads sujihinto, and it overwrites the shared counter i.
 /// </summary>
-internal sealed class _SmallBasicProgram
+internal sealed partial class _SmallBasicProgram
 {
-    /// <summary>
-    /// The digit counter for every loop in hint_s_kaku2, used as the second index into sujihinto.
-    /// Being static, it is shared with the rest of the class, and each call leaves it at 10.
-    /// </summary>
-    private static Microsoft.SmallBasic.Library.Primitive i;
-    /// <summary>
-    /// A nested Small Basic array read as sujihinto[cell][digit], with cell indices up to 27 and
-    /// digits 1 to 9. It must be filled before hint_s_kaku2 runs, because the method never writes
-    /// it. Entries are added together and compared with 8 and 0, so each one needs to be numeric
-    /// for the test to mean anything.
-    /// </summary>
-    private static Microsoft.SmallBasic.Library.Primitive sujihinto;
 
     /// <summary>
     /// Runs nine loops in sequence, one per target cell, and each loop tests digits 1–9 against

@@ -9,17 +9,7 @@
  */
 using Microsoft.SmallBasic.Library;
 
-internal sealed class _SmallBasicProgram {
-  /// <summary>
-  /// Digit index, reset to 1 before each of the nine loops. Because it is static, any other routine
-  /// that relies on i across a call to hint_yo_kaku6 will find it changed.
-  /// </summary>
-  private static Primitive i;
-  /// <summary>
-  /// Read as sujihinto[cell][digit]. This routine only reads it, at cell keys 46 to 54 and digit
-  /// keys 1 to 9.
-  /// </summary>
-  private static Primitive sujihinto;
+internal sealed partial class _SmallBasicProgram {
 
   /// <summary>
   /// Changes no data and returns nothing, and its only effect is drawing. Calling it again with

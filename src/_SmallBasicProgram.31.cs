@@ -7,21 +7,9 @@
 /// writes it, and each pass resets the counter i to 1. The passes pass no data to one another, so
 /// their order only sets the order in which images are drawn.
 /// </summary>
-internal sealed class _SmallBasicProgram
+internal sealed partial class _SmallBasicProgram
 {
-    /// <summary>
-    /// This is the shared digit counter for every pass. The method sets it back to 1 before each
-    /// loop and leaves it at 10 when it returns, because the last loop exits once i reaches 10. Any
-    /// code that reads i after this method sees 10.
-    /// </summary>
-    private static Microsoft.SmallBasic.Library.Primitive i;
 
-    /// <summary>
-    /// This is a two-level array read as sujihinto[cell key][digit]. This method reads only the
-    /// outer keys 64 to 72 and the inner keys 1 to 9. The sum test below only behaves as a "one
-    /// place left" check if every entry read here is 0 or 1.
-    /// </summary>
-    private static Microsoft.SmallBasic.Library.Primitive sujihinto;
 
     /// <summary>
     /// Runs nine copies of the same loop. The only differences are the key tested against 0 and the

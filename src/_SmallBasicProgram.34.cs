@@ -7,18 +7,8 @@
  * Only i and the graphics window are changed; sujihinto is only read.
  */
 using Microsoft.SmallBasic.Library;
-internal sealed class _SmallBasicProgram
+internal sealed partial class _SmallBasicProgram
 {
-    /// <summary>
-    /// Loop counter shared by all nine loops; because it is a static field, it is left at 10 when
-    /// the method returns.
-    /// </summary>
-    private static Primitive i;
-    /// <summary>
-    /// Two-level array keyed first by a cell index and then by a digit 1 to 9; it is filled
-    /// elsewhere and only read here.
-    /// </summary>
-    private static Primitive sujihinto;
 
     /// <summary>
     /// Tests the nine cells of the column in fixed order, each against every digit, and draws a

@@ -7,7 +7,7 @@
  */
 using Microsoft.SmallBasic.Library;
 
-internal sealed class _SmallBasicProgram
+internal sealed partial class _SmallBasicProgram
 {
   /// <summary>
   /// Returns nothing and changes no flags. Its only effect is drawing on the GraphicsWindow, and
@@ -122,9 +122,4 @@ internal sealed class _SmallBasicProgram
     }
   }
   
-  private static Primitive i;
-  /// <summary>
-  /// Indexed as sujihinto[cell][digit], with digit running from 1 to 9.
-  /// </summary>
-  private static Primitive sujihinto;
 }

@@ -2,11 +2,6 @@ using Microsoft.SmallBasic.Library;
 
 internal sealed partial class _SmallBasicProgram
 {
-	private static void MarkHint(Primitive cell, Primitive digit)
-	{
-		sujihinto = Primitive.SetArrayValue(Primitive.SetArrayValue(1, Primitive.GetArrayValue(sujihinto, cell), digit), sujihinto, cell);
-	}
-
 	internal static void keisan3()
 	{
 		for (i = 1; Primitive.ConvertToBoolean(i <= 9); i += 1)
