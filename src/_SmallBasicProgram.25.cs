@@ -27,7 +27,7 @@ internal sealed partial class _SmallBasicProgram {
             if (Primitive.ConvertToBoolean(Primitive.op_And(total == (Primitive)8d, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)10d), i) == (Primitive)0d))) {
                 // Every marker in this row sits at y 63, and x starts at 33 for key 10. If several
                 // digits pass the test, the image is drawn again at the same spot.
-                GraphicsWindow.DrawImage((Primitive)"C:\\player\\BASIC\\sudoku\\hint_y.png", (Primitive)33d, (Primitive)63d);
+                GraphicsWindow.DrawImage((Primitive)"C:\\obtadex\\BASIC\\sudoku\\hint_y.png", (Primitive)33d, (Primitive)63d);
             }
         }
         // Second cell, key 11. This loop differs from the first only in the tested key and the x
@@ -36,7 +36,7 @@ internal sealed partial class _SmallBasicProgram {
             Primitive total = Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)10d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)11d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)12d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)13d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)14d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)15d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)16d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)17d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)18d), i);
             if (Primitive.ConvertToBoolean(Primitive.op_And(total == (Primitive)8d, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)11d), i) == (Primitive)0d))) {
                 // x grows by 30 per cell: 63 = 33 + 30 × (11 − 10).
-                GraphicsWindow.DrawImage((Primitive)"C:\\player\\BASIC\\sudoku\\hint_y.png", (Primitive)63d, (Primitive)63d);
+                GraphicsWindow.DrawImage((Primitive)"C:\\obtadex\\BASIC\\sudoku\\hint_y.png", (Primitive)63d, (Primitive)63d);
             }
         }
         // Third cell, key 12. The total is recomputed exactly as above.
@@ -44,7 +44,7 @@ internal sealed partial class _SmallBasicProgram {
             Primitive total = Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)10d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)11d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)12d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)13d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)14d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)15d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)16d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)17d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)18d), i);
             if (Primitive.ConvertToBoolean(Primitive.op_And(total == (Primitive)8d, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)12d), i) == (Primitive)0d))) {
                 // x = 33 + 30 × 2 = 93.
-                GraphicsWindow.DrawImage((Primitive)"C:\\player\\BASIC\\sudoku\\hint_y.png", (Primitive)93d, (Primitive)63d);
+                GraphicsWindow.DrawImage((Primitive)"C:\\obtadex\\BASIC\\sudoku\\hint_y.png", (Primitive)93d, (Primitive)63d);
             }
         }
         // Fourth cell, key 13.
@@ -52,7 +52,7 @@ internal sealed partial class _SmallBasicProgram {
             Primitive total = Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)10d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)11d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)12d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)13d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)14d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)15d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)16d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)17d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)18d), i);
             if (Primitive.ConvertToBoolean(Primitive.op_And(total == (Primitive)8d, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)13d), i) == (Primitive)0d))) {
                 // x = 33 + 30 × 3 = 123.
-                GraphicsWindow.DrawImage((Primitive)"C:\\player\\BASIC\\sudoku\\hint_y.png", (Primitive)123d, (Primitive)63d);
+                GraphicsWindow.DrawImage((Primitive)"C:\\obtadex\\BASIC\\sudoku\\hint_y.png", (Primitive)123d, (Primitive)63d);
             }
         }
         // Fifth and middle cell, key 14.
@@ -61,7 +61,7 @@ internal sealed partial class _SmallBasicProgram {
             if (Primitive.ConvertToBoolean(Primitive.op_And(total == (Primitive)8d, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)14d), i) == (Primitive)0d))) {
                 // x = 33 + 30 × 4 = 153. In the digit 5 example above, only this cell is 0, so a
                 // marker is drawn here and nowhere else in the row for that digit.
-                GraphicsWindow.DrawImage((Primitive)"C:\\player\\BASIC\\sudoku\\hint_y.png", (Primitive)153d, (Primitive)63d);
+                GraphicsWindow.DrawImage((Primitive)"C:\\obtadex\\BASIC\\sudoku\\hint_y.png", (Primitive)153d, (Primitive)63d);
             }
         }
         // Sixth cell, key 15.
@@ -69,7 +69,7 @@ internal sealed partial class _SmallBasicProgram {
             Primitive total = Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)10d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)11d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)12d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)13d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)14d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)15d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)16d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)17d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)18d), i);
             if (Primitive.ConvertToBoolean(Primitive.op_And(total == (Primitive)8d, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)15d), i) == (Primitive)0d))) {
                 // x = 33 + 30 × 5 = 183.
-                GraphicsWindow.DrawImage((Primitive)"C:\\player\\BASIC\\sudoku\\hint_y.png", (Primitive)183d, (Primitive)63d);
+                GraphicsWindow.DrawImage((Primitive)"C:\\obtadex\\BASIC\\sudoku\\hint_y.png", (Primitive)183d, (Primitive)63d);
             }
         }
         // Seventh cell, key 16.
@@ -77,7 +77,7 @@ internal sealed partial class _SmallBasicProgram {
             Primitive total = Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)10d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)11d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)12d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)13d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)14d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)15d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)16d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)17d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)18d), i);
             if (Primitive.ConvertToBoolean(Primitive.op_And(total == (Primitive)8d, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)16d), i) == (Primitive)0d))) {
                 // x = 33 + 30 × 6 = 213.
-                GraphicsWindow.DrawImage((Primitive)"C:\\player\\BASIC\\sudoku\\hint_y.png", (Primitive)213d, (Primitive)63d);
+                GraphicsWindow.DrawImage((Primitive)"C:\\obtadex\\BASIC\\sudoku\\hint_y.png", (Primitive)213d, (Primitive)63d);
             }
         }
         // Eighth cell, key 17.
@@ -85,7 +85,7 @@ internal sealed partial class _SmallBasicProgram {
             Primitive total = Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)10d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)11d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)12d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)13d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)14d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)15d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)16d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)17d), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)18d), i);
             if (Primitive.ConvertToBoolean(Primitive.op_And(total == (Primitive)8d, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)17d), i) == (Primitive)0d))) {
                 // x = 33 + 30 × 7 = 243.
-                GraphicsWindow.DrawImage((Primitive)"C:\\player\\BASIC\\sudoku\\hint_y.png", (Primitive)243d, (Primitive)63d);
+                GraphicsWindow.DrawImage((Primitive)"C:\\obtadex\\BASIC\\sudoku\\hint_y.png", (Primitive)243d, (Primitive)63d);
             }
         }
         // Last cell, key 18. When this loop ends, the shared field i is left at 10.
@@ -96,7 +96,7 @@ internal sealed partial class _SmallBasicProgram {
             if (Primitive.ConvertToBoolean(Primitive.op_And(total == (Primitive)8d, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, (Primitive)18d), i) == (Primitive)0d))) {
                 // x = 33 + 30 × 8 = 273 is the rightmost marker. After this draw the method
                 // returns without a result, having touched only the window and i.
-                GraphicsWindow.DrawImage((Primitive)"C:\\player\\BASIC\\sudoku\\hint_y.png", (Primitive)273d, (Primitive)63d);
+                GraphicsWindow.DrawImage((Primitive)"C:\\obtadex\\BASIC\\sudoku\\hint_y.png", (Primitive)273d, (Primitive)63d);
             }
         }
     }

@@ -29,7 +29,7 @@ internal sealed partial class _SmallBasicProgram
             {
                 // x stays at 93 for the whole column, and y 33 is the top cell. If several digits
                 // qualify for this cell, the same image is drawn again at the same spot.
-                GraphicsWindow.DrawImage("C:\\player\\BASIC\\sudoku\\hint_t.png", 93, 33);
+                GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 93, 33);
             }
             // Advancing past 9 ends the loop, leaving i at 10 for the reset that follows.
             i = i + 1;
@@ -41,7 +41,7 @@ internal sealed partial class _SmallBasicProgram
             if (Primitive.ConvertToBoolean(Primitive.op_And((Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 3), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 12), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 21), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 30), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 39), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 48), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 57), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 66), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 75), i)) == 8, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 12), i) == 0)))
             {
                 // Each cell sits 30 pixels below the previous one, so here y = 33 + 30 × 1 = 63.
-                GraphicsWindow.DrawImage("C:\\player\\BASIC\\sudoku\\hint_t.png", 93, 63);
+                GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 93, 63);
             }
             i = i + 1;
         }
@@ -51,7 +51,7 @@ internal sealed partial class _SmallBasicProgram
         {
             if (Primitive.ConvertToBoolean(Primitive.op_And((Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 3), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 12), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 21), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 30), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 39), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 48), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 57), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 66), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 75), i)) == 8, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 21), i) == 0)))
             {
-                GraphicsWindow.DrawImage("C:\\player\\BASIC\\sudoku\\hint_t.png", 93, 93);
+                GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 93, 93);
             }
             i = i + 1;
         }
@@ -61,7 +61,7 @@ internal sealed partial class _SmallBasicProgram
             // Fourth cell, index 30; the marker lands at y = 33 + 30 × 3 = 123.
             if (Primitive.ConvertToBoolean(Primitive.op_And((Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 3), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 12), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 21), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 30), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 39), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 48), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 57), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 66), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 75), i)) == 8, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 30), i) == 0)))
             {
-                GraphicsWindow.DrawImage("C:\\player\\BASIC\\sudoku\\hint_t.png", 93, 123);
+                GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 93, 123);
             }
             i = i + 1;
         }
@@ -71,7 +71,7 @@ internal sealed partial class _SmallBasicProgram
             // Fifth cell, index 39, the middle of the column, at y = 153.
             if (Primitive.ConvertToBoolean(Primitive.op_And((Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 3), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 12), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 21), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 30), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 39), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 48), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 57), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 66), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 75), i)) == 8, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 39), i) == 0)))
             {
-                GraphicsWindow.DrawImage("C:\\player\\BASIC\\sudoku\\hint_t.png", 93, 153);
+                GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 93, 153);
             }
             i = i + 1;
         }
@@ -81,7 +81,7 @@ internal sealed partial class _SmallBasicProgram
             // Sixth cell, index 48, at y = 183.
             if (Primitive.ConvertToBoolean(Primitive.op_And((Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 3), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 12), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 21), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 30), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 39), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 48), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 57), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 66), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 75), i)) == 8, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 48), i) == 0)))
             {
-                GraphicsWindow.DrawImage("C:\\player\\BASIC\\sudoku\\hint_t.png", 93, 183);
+                GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 93, 183);
             }
             i = i + 1;
         }
@@ -91,7 +91,7 @@ internal sealed partial class _SmallBasicProgram
             // Seventh cell, index 57, at y = 213.
             if (Primitive.ConvertToBoolean(Primitive.op_And((Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 3), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 12), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 21), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 30), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 39), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 48), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 57), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 66), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 75), i)) == 8, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 57), i) == 0)))
             {
-                GraphicsWindow.DrawImage("C:\\player\\BASIC\\sudoku\\hint_t.png", 93, 213);
+                GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 93, 213);
             }
             i = i + 1;
         }
@@ -101,7 +101,7 @@ internal sealed partial class _SmallBasicProgram
             // Eighth cell, index 66, at y = 243.
             if (Primitive.ConvertToBoolean(Primitive.op_And((Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 3), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 12), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 21), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 30), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 39), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 48), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 57), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 66), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 75), i)) == 8, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 66), i) == 0)))
             {
-                GraphicsWindow.DrawImage("C:\\player\\BASIC\\sudoku\\hint_t.png", 93, 243);
+                GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 93, 243);
             }
             i = i + 1;
         }
@@ -114,7 +114,7 @@ internal sealed partial class _SmallBasicProgram
             if (Primitive.ConvertToBoolean(Primitive.op_And((Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 3), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 12), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 21), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 30), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 39), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 48), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 57), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 66), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 75), i)) == 8, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 75), i) == 0)))
             {
                 // Bottom cell position: y = 33 + 30 × 8 = 273.
-                GraphicsWindow.DrawImage("C:\\player\\BASIC\\sudoku\\hint_t.png", 93, 273);
+                GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 93, 273);
             }
             // After this final increment i stays at 10, and the method returns without resetting
             // it.

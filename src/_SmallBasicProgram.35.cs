@@ -25,7 +25,7 @@ internal sealed partial class _SmallBasicProgram
       {
         // If several digits qualify, the same image is drawn again at the same spot, so the
         // picture looks the same as drawing it once.
-        GraphicsWindow.DrawImage("C:\\user\\BASIC\\sudoku\\hint_t.png", 123, 33);
+        GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 123, 33);
       }
       
       i = i + 1;
@@ -36,7 +36,7 @@ internal sealed partial class _SmallBasicProgram
     {
       if (Primitive.ConvertToBoolean(Primitive.op_And(sujihinto[4][i] + sujihinto[13][i] + sujihinto[22][i] + sujihinto[31][i] + sujihinto[40][i] + sujihinto[49][i] + sujihinto[58][i] + sujihinto[67][i] + sujihinto[76][i] == 8, sujihinto[13][i] == 0)))
       {
-        GraphicsWindow.DrawImage("C:\\user\\BASIC\\sudoku\\hint_t.png", 123, 63);
+        GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 123, 63);
       }
       
       i = i + 1;
@@ -47,7 +47,7 @@ internal sealed partial class _SmallBasicProgram
     {
       if (Primitive.ConvertToBoolean(Primitive.op_And(sujihinto[4][i] + sujihinto[13][i] + sujihinto[22][i] + sujihinto[31][i] + sujihinto[40][i] + sujihinto[49][i] + sujihinto[58][i] + sujihinto[67][i] + sujihinto[76][i] == 8, sujihinto[22][i] == 0)))
       {
-        GraphicsWindow.DrawImage("C:\\user\\BASIC\\sudoku\\hint_t.png", 123, 93);
+        GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 123, 93);
       }
       
       i = i + 1;
@@ -59,7 +59,7 @@ internal sealed partial class _SmallBasicProgram
       if (Primitive.ConvertToBoolean(Primitive.op_And(sujihinto[4][i] + sujihinto[13][i] + sujihinto[22][i] + sujihinto[31][i] + sujihinto[40][i] + sujihinto[49][i] + sujihinto[58][i] + sujihinto[67][i] + sujihinto[76][i] == 8, sujihinto[31][i] == 0)))
       {
         // Worked example: cell 31 is the fourth cell down, so y = 33 + 3 × 30 = 123.
-        GraphicsWindow.DrawImage("C:\\user\\BASIC\\sudoku\\hint_t.png", 123, 123);
+        GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 123, 123);
       }
       
       i = i + 1;
@@ -70,7 +70,7 @@ internal sealed partial class _SmallBasicProgram
     {
       if (Primitive.ConvertToBoolean(Primitive.op_And(sujihinto[4][i] + sujihinto[13][i] + sujihinto[22][i] + sujihinto[31][i] + sujihinto[40][i] + sujihinto[49][i] + sujihinto[58][i] + sujihinto[67][i] + sujihinto[76][i] == 8, sujihinto[40][i] == 0)))
       {
-        GraphicsWindow.DrawImage("C:\\user\\BASIC\\sudoku\\hint_t.png", 123, 153);
+        GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 123, 153);
       }
       
       i = i + 1;
@@ -81,7 +81,7 @@ internal sealed partial class _SmallBasicProgram
     {
       if (Primitive.ConvertToBoolean(Primitive.op_And(sujihinto[4][i] + sujihinto[13][i] + sujihinto[22][i] + sujihinto[31][i] + sujihinto[40][i] + sujihinto[49][i] + sujihinto[58][i] + sujihinto[67][i] + sujihinto[76][i] == 8, sujihinto[49][i] == 0)))
       {
-        GraphicsWindow.DrawImage("C:\\user\\BASIC\\sudoku\\hint_t.png", 123, 183);
+        GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 123, 183);
       }
       
       i = i + 1;
@@ -92,7 +92,7 @@ internal sealed partial class _SmallBasicProgram
     {
       if (Primitive.ConvertToBoolean(Primitive.op_And(sujihinto[4][i] + sujihinto[13][i] + sujihinto[22][i] + sujihinto[31][i] + sujihinto[40][i] + sujihinto[49][i] + sujihinto[58][i] + sujihinto[67][i] + sujihinto[76][i] == 8, sujihinto[58][i] == 0)))
       {
-        GraphicsWindow.DrawImage("C:\\user\\BASIC\\sudoku\\hint_t.png", 123, 213);
+        GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 123, 213);
       }
       
       i = i + 1;
@@ -103,7 +103,7 @@ internal sealed partial class _SmallBasicProgram
     {
       if (Primitive.ConvertToBoolean(Primitive.op_And(sujihinto[4][i] + sujihinto[13][i] + sujihinto[22][i] + sujihinto[31][i] + sujihinto[40][i] + sujihinto[49][i] + sujihinto[58][i] + sujihinto[67][i] + sujihinto[76][i] == 8, sujihinto[67][i] == 0)))
       {
-        GraphicsWindow.DrawImage("C:\\user\\BASIC\\sudoku\\hint_t.png", 123, 243);
+        GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 123, 243);
       }
       
       i = i + 1;
@@ -115,7 +115,7 @@ internal sealed partial class _SmallBasicProgram
       if (Primitive.ConvertToBoolean(Primitive.op_And(sujihinto[4][i] + sujihinto[13][i] + sujihinto[22][i] + sujihinto[31][i] + sujihinto[40][i] + sujihinto[49][i] + sujihinto[58][i] + sujihinto[67][i] + sujihinto[76][i] == 8, sujihinto[76][i] == 0)))
       {
         // Cell 76 is the ninth cell, the bottom of the column, so y = 33 + 8 × 30 = 273.
-        GraphicsWindow.DrawImage("C:\\user\\BASIC\\sudoku\\hint_t.png", 123, 273);
+        GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 123, 273);
       }
       
       i = i + 1;

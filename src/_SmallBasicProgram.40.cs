@@ -9,7 +9,7 @@ internal sealed partial class _SmallBasicProgram
         {
             if ((((sujihinto[9][i] + sujihinto[18][i] + sujihinto[27][i] + sujihinto[36][i] + sujihinto[45][i] + sujihinto[54][i] + sujihinto[63][i] + sujihinto[72][i] + sujihinto[81][i]) == 8) && (sujihinto[9][i] == 0)))
             {
-                GraphicsWindow.DrawImage(@"C:\user\BASIC\sudoku\hint_t.png", 273, 33);
+                GraphicsWindow.DrawImage(@"C:\obtadex\BASIC\sudoku\hint_t.png", 273, 33);
 
             }
 
@@ -21,7 +21,7 @@ internal sealed partial class _SmallBasicProgram
         {
             if ((((sujihinto[9][i] + sujihinto[18][i] + sujihinto[27][i] + sujihinto[36][i] + sujihinto[45][i] + sujihinto[54][i] + sujihinto[63][i] + sujihinto[72][i] + sujihinto[81][i]) == 8) && (sujihinto[18][i] == 0)))
             {
-                GraphicsWindow.DrawImage(@"C:\user\BASIC\sudoku\hint_t.png", 273, 63);
+                GraphicsWindow.DrawImage(@"C:\obtadex\BASIC\sudoku\hint_t.png", 273, 63);
 
             }
 
@@ -33,7 +33,7 @@ internal sealed partial class _SmallBasicProgram
         {
             if ((((sujihinto[9][i] + sujihinto[18][i] + sujihinto[27][i] + sujihinto[36][i] + sujihinto[45][i] + sujihinto[54][i] + sujihinto[63][i] + sujihinto[72][i] + sujihinto[81][i]) == 8) && (sujihinto[27][i] == 0)))
             {
-                GraphicsWindow.DrawImage(@"C:\user\BASIC\sudoku\hint_t.png", 273, 93);
+                GraphicsWindow.DrawImage(@"C:\obtadex\BASIC\sudoku\hint_t.png", 273, 93);
 
             }
 
@@ -45,7 +45,7 @@ internal sealed partial class _SmallBasicProgram
         {
             if ((((sujihinto[9][i] + sujihinto[18][i] + sujihinto[27][i] + sujihinto[36][i] + sujihinto[45][i] + sujihinto[54][i] + sujihinto[63][i] + sujihinto[72][i] + sujihinto[81][i]) == 8) && (sujihinto[36][i] == 0)))
             {
-                GraphicsWindow.DrawImage(@"C:\user\BASIC\sudoku\hint_t.png", 273, 123);
+                GraphicsWindow.DrawImage(@"C:\obtadex\BASIC\sudoku\hint_t.png", 273, 123);
             }
 
             i = (i + 1);
@@ -56,7 +56,7 @@ internal sealed partial class _SmallBasicProgram
         {
             if ((((sujihinto[9][i] + sujihinto[18][i] + sujihinto[27][i] + sujihinto[36][i] + sujihinto[45][i] + sujihinto[54][i] + sujihinto[63][i] + sujihinto[72][i] + sujihinto[81][i]) == 8) && (sujihinto[45][i] == 0)))
             {
-                GraphicsWindow.DrawImage(@"C:\user\BASIC\sudoku\hint_t.png", 273, 153);
+                GraphicsWindow.DrawImage(@"C:\obtadex\BASIC\sudoku\hint_t.png", 273, 153);
 
             }
 
@@ -68,7 +68,7 @@ internal sealed partial class _SmallBasicProgram
         {
             if ((((sujihinto[9][i] + sujihinto[18][i] + sujihinto[27][i] + sujihinto[36][i] + sujihinto[45][i] + sujihinto[54][i] + sujihinto[63][i] + sujihinto[72][i] + sujihinto[81][i]) == 8) && (sujihinto[54][i] == 0)))
             {
-                GraphicsWindow.DrawImage(@"C:\user\BASIC\sudoku\hint_t.png", 273, 183);
+                GraphicsWindow.DrawImage(@"C:\obtadex\BASIC\sudoku\hint_t.png", 273, 183);
 
             }
 
@@ -80,7 +80,7 @@ internal sealed partial class _SmallBasicProgram
         {
             if ((((sujihinto[9][i] + sujihinto[18][i] + sujihinto[27][i] + sujihinto[36][i] + sujihinto[45][i] + sujihinto[54][i] + sujihinto[63][i] + sujihinto[72][i] + sujihinto[81][i]) == 8) && (sujihinto[63][i] == 0)))
             {
-                GraphicsWindow.DrawImage(@"C:\user\BASIC\sudoku\hint_t.png", 273, 213);
+                GraphicsWindow.DrawImage(@"C:\obtadex\BASIC\sudoku\hint_t.png", 273, 213);
 
             }
 
@@ -92,7 +92,7 @@ internal sealed partial class _SmallBasicProgram
         {
             if ((((sujihinto[9][i] + sujihinto[18][i] + sujihinto[27][i] + sujihinto[36][i] + sujihinto[45][i] + sujihinto[54][i] + sujihinto[63][i] + sujihinto[72][i] + sujihinto[81][i]) == 8) && (sujihinto[72][i] == 0)))
             {
-                GraphicsWindow.DrawImage(@"C:\user\BASIC\sudoku\hint_t.png", 273, 243);
+                GraphicsWindow.DrawImage(@"C:\obtadex\BASIC\sudoku\hint_t.png", 273, 243);
 
             }
 
@@ -104,7 +104,7 @@ internal sealed partial class _SmallBasicProgram
         {
             if ((((sujihinto[9][i] + sujihinto[18][i] + sujihinto[27][i] + sujihinto[36][i] + sujihinto[45][i] + sujihinto[54][i] + sujihinto[63][i] + sujihinto[72][i] + sujihinto[81][i]) == 8) && (sujihinto[81][i] == 0)))
             {
-                GraphicsWindow.DrawImage(@"C:\user\BASIC\sudoku\hint_t.png", 273, 273);
+                GraphicsWindow.DrawImage(@"C:\obtadex\BASIC\sudoku\hint_t.png", 273, 273);
 
             }
 
@@ -119,7 +119,7 @@ internal sealed partial class _SmallBasicProgram
         {
             if ((((((((((sujihinto[i][1] + sujihinto[i][2]) + sujihinto[i][3]) + sujihinto[i][4]) + sujihinto[i][5]) + sujihinto[i][6]) + sujihinto[i][7]) + sujihinto[i][8]) + sujihinto[i][9]) == 8))
             {
-                GraphicsWindow.DrawImage(@"C:\user\BASIC\sudoku\hint_ten.png", ((i * 30) + 3), 33);
+                GraphicsWindow.DrawImage(@"C:\obtadex\BASIC\sudoku\hint_ten.png", ((i * 30) + 3), 33);
 
             }
 

@@ -9,7 +9,7 @@ i = 1;
 while ( i <= 9 )
 {
 if(sujihinto[i + 9][1] + sujihinto[i + 9][2] + sujihinto[i + 9][3] + sujihinto[i + 9][4] + sujihinto[i + 9][5] + sujihinto[i + 9][6] + sujihinto[i + 9][7] + sujihinto[i + 9][8] + sujihinto[i + 9][9] == 8)
-{GraphicsWindow.DrawImage(("C:\\sampleuser\\BASIC\\sudoku\\hint_ten.png"), 
+{GraphicsWindow.DrawImage(("C:\\obtadex\\BASIC\\sudoku\\hint_ten.png"), 
            ((i * 30) + 3), 63);
 }
 i = i + 1;
@@ -22,7 +22,7 @@ i = 1;
 while ( i <= 9 )
 {
 if(sujihinto[i + 18][1] + sujihinto[i + 18][2] + sujihinto[i + 18][3] + sujihinto[i + 18][4] + sujihinto[i + 18][5] + sujihinto[i + 18][6] + sujihinto[i + 18][7] + sujihinto[i + 18][8] + sujihinto[i + 18][9] == 8)
-{GraphicsWindow.DrawImage(("C:\\sampleuser\\BASIC\\sudoku\\hint_ten.png"), 
+{GraphicsWindow.DrawImage(("C:\\obtadex\\BASIC\\sudoku\\hint_ten.png"), 
            ((i * 30) + 3), 93);
 }
 i = i + 1;
@@ -36,7 +36,7 @@ i = 1;
 while ( i <= 9 )
 {
 if(sujihinto[i + j][1] + sujihinto[i + j][2] + sujihinto[i + j][3] + sujihinto[i + j][4] + sujihinto[i + j][5] + sujihinto[i + j][6] + sujihinto[i + j][7] + sujihinto[i + j][8] + sujihinto[i + j][9] == 8)
-{GraphicsWindow.DrawImage(("C:\\sampleuser\\BASIC\\sudoku\\hint_ten.png"), 
+{GraphicsWindow.DrawImage(("C:\\obtadex\\BASIC\\sudoku\\hint_ten.png"), 
            ((i * 30) + 3), 123);
 }
 i = i + 1;
@@ -50,7 +50,7 @@ i = 1;
 while ( i <= 9 )
 {
 if(sujihinto[i + j][1] + sujihinto[i + j][2] + sujihinto[i + j][3] + sujihinto[i + j][4] + sujihinto[i + j][5] + sujihinto[i + j][6] + sujihinto[i + j][7] + sujihinto[i + j][8] + sujihinto[i + j][9] == 8)
-{GraphicsWindow.DrawImage(("C:\\sampleuser\\BASIC\\sudoku\\hint_ten.png"), 
+{GraphicsWindow.DrawImage(("C:\\obtadex\\BASIC\\sudoku\\hint_ten.png"), 
            ((i * 30) + 3), 153);
 }
 i = i + 1;
@@ -64,7 +64,7 @@ i = 1;
 while ( i <= 9 )
 {
 if(sujihinto[i + j][1] + sujihinto[i + j][2] + sujihinto[i + j][3] + sujihinto[i + j][4] + sujihinto[i + j][5] + sujihinto[i + j][6] + sujihinto[i + j][7] + sujihinto[i + j][8] + sujihinto[i + j][9] == 8)
-{GraphicsWindow.DrawImage(("C:\\sampleuser\\BASIC\\sudoku\\hint_ten.png"), 
+{GraphicsWindow.DrawImage(("C:\\obtadex\\BASIC\\sudoku\\hint_ten.png"), 
            ((i * 30) + 3), 183);
 }
 i = i + 1;
@@ -78,7 +78,7 @@ i = 1;
 while ( i <= 9 )
 {
 if(sujihinto[i + j][1] + sujihinto[i + j][2] + sujihinto[i + j][3] + sujihinto[i + j][4] + sujihinto[i + j][5] + sujihinto[i + j][6] + sujihinto[i + j][7] + sujihinto[i + j][8] + sujihinto[i + j][9] == 8)
-{GraphicsWindow.DrawImage(("C:\\sampleuser\\BASIC\\sudoku\\hint_ten.png"), 
+{GraphicsWindow.DrawImage(("C:\\obtadex\\BASIC\\sudoku\\hint_ten.png"), 
            ((i * 30) + 3), 213);
 }
 i = i + 1;
@@ -92,7 +92,7 @@ i = 1;
 while ( i <= 9 )
 {
 if(sujihinto[i + j][1] + sujihinto[i + j][2] + sujihinto[i + j][3] + sujihinto[i + j][4] + sujihinto[i + j][5] + sujihinto[i + j][6] + sujihinto[i + j][7] + sujihinto[i + j][8] + sujihinto[i + j][9] == 8)
-{GraphicsWindow.DrawImage(("C:\\sampleuser\\BASIC\\sudoku\\hint_ten.png"), 
+{GraphicsWindow.DrawImage(("C:\\obtadex\\BASIC\\sudoku\\hint_ten.png"), 
            ((i * 30) + 3), 243);
 }
 i = i + 1;
@@ -106,7 +106,7 @@ i = 1;
 while ( i <= 9 )
 {
 if(sujihinto[i + j][1] + sujihinto[i + j][2] + sujihinto[i + j][3] + sujihinto[i + j][4] + sujihinto[i + j][5] + sujihinto[i + j][6] + sujihinto[i + j][7] + sujihinto[i + j][8] + sujihinto[i + j][9] == 8)
-{GraphicsWindow.DrawImage(("C:\\sampleuser\\BASIC\\sudoku\\hint_ten.png"), 
+{GraphicsWindow.DrawImage(("C:\\obtadex\\BASIC\\sudoku\\hint_ten.png"), 
            ((i * 30) + 3), 273);
 }
 i = i + 1;

@@ -9,7 +9,7 @@ internal sealed partial class _SmallBasicProgram
         {
             if ((Primitive.ConvertToBoolean(Primitive.op_And(Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 1), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 10), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 19), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 28), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 37), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 46), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 55), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 64), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 73), i) == 8, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 1), i) == 0))))
             {
-                GraphicsWindow.DrawImage("C:\\player\\BASIC\\sudoku\\hint_t.png", 33, 33);
+                GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 33, 33);
             }
             
             i = (i + 1);
@@ -20,7 +20,7 @@ internal sealed partial class _SmallBasicProgram
         {
             if ((Primitive.ConvertToBoolean(Primitive.op_And(Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 1), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 10), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 19), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 28), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 37), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 46), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 55), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 64), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 73), i) == 8, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 10), i) == 0))))
             {
-                GraphicsWindow.DrawImage("C:\\player\\BASIC\\sudoku\\hint_t.png", 33, 63);
+                GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 33, 63);
             }
             
             i = (i + 1);
@@ -31,7 +31,7 @@ internal sealed partial class _SmallBasicProgram
         {
             if ((Primitive.ConvertToBoolean(Primitive.op_And(Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 1), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 10), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 19), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 28), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 37), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 46), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 55), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 64), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 73), i) == 8, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 19), i) == 0))))
             {
-                GraphicsWindow.DrawImage("C:\\player\\BASIC\\sudoku\\hint_t.png", 33, 93);
+                GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 33, 93);
             }
             
             i = (i + 1);
@@ -42,7 +42,7 @@ internal sealed partial class _SmallBasicProgram
         {
             if ((Primitive.ConvertToBoolean(Primitive.op_And(Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 1), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 10), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 19), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 28), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 37), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 46), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 55), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 64), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 73), i) == 8, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 28), i) == 0))))
             {
-                GraphicsWindow.DrawImage("C:\\player\\BASIC\\sudoku\\hint_t.png", 33, 123);
+                GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 33, 123);
             }
             
             i = (i + 1);
@@ -53,7 +53,7 @@ internal sealed partial class _SmallBasicProgram
         {
             if ((Primitive.ConvertToBoolean(Primitive.op_And(Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 1), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 10), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 19), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 28), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 37), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 46), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 55), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 64), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 73), i) == 8, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 37), i) == 0))))
             {
-                GraphicsWindow.DrawImage("C:\\player\\BASIC\\sudoku\\hint_t.png", 33, 153);
+                GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 33, 153);
             }
             
             i = (i + 1);
@@ -64,7 +64,7 @@ internal sealed partial class _SmallBasicProgram
         {
             if ((Primitive.ConvertToBoolean(Primitive.op_And(Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 1), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 10), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 19), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 28), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 37), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 46), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 55), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 64), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 73), i) == 8, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 46), i) == 0))))
             {
-                GraphicsWindow.DrawImage("C:\\player\\BASIC\\sudoku\\hint_t.png", 33, 183);
+                GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 33, 183);
             }
             
             i = (i + 1);
@@ -75,7 +75,7 @@ internal sealed partial class _SmallBasicProgram
         {
             if ((Primitive.ConvertToBoolean(Primitive.op_And(Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 1), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 10), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 19), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 28), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 37), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 46), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 55), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 64), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 73), i) == 8, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 55), i) == 0))))
             {
-                GraphicsWindow.DrawImage("C:\\player\\BASIC\\sudoku\\hint_t.png", 33, 213);
+                GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 33, 213);
             }
             
             i = (i + 1);
@@ -86,7 +86,7 @@ internal sealed partial class _SmallBasicProgram
         {
             if ((Primitive.ConvertToBoolean(Primitive.op_And(Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 1), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 10), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 19), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 28), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 37), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 46), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 55), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 64), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 73), i) == 8, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 64), i) == 0))))
             {
-                GraphicsWindow.DrawImage("C:\\player\\BASIC\\sudoku\\hint_t.png", 33, 243);
+                GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 33, 243);
             }
             
             i = (i + 1);
@@ -97,7 +97,7 @@ internal sealed partial class _SmallBasicProgram
         {
             if ((Primitive.ConvertToBoolean(Primitive.op_And(Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 1), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 10), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 19), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 28), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 37), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 46), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 55), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 64), i) + Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 73), i) == 8, Primitive.GetArrayValue(Primitive.GetArrayValue(sujihinto, 73), i) == 0))))
             {
-                GraphicsWindow.DrawImage("C:\\player\\BASIC\\sudoku\\hint_t.png", 33, 273);
+                GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\hint_t.png", 33, 273);
             }
             
             i = (i + 1);

@@ -20,99 +20,99 @@ internal sealed partial class _SmallBasicProgram
 	{
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 1d, sujinyu == 1d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_k1.png", nyux, nyuy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_k1.png", nyux, nyuy);
 			sujihi = Primitive.SetArrayValue(kazu, sujihi, su);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 1d, sujinyu == 2d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_a1.png", nyux, nyuy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_a1.png", nyux, nyuy);
 			sujihi = Primitive.SetArrayValue(kazu, sujihi, su);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 2d, sujinyu == 1d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_k2.png", nyux, nyuy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_k2.png", nyux, nyuy);
 			sujihi = Primitive.SetArrayValue(kazu, sujihi, su);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 2d, sujinyu == 2d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_a2.png", nyux, nyuy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_a2.png", nyux, nyuy);
 			sujihi = Primitive.SetArrayValue(kazu, sujihi, su);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 3d, sujinyu == 1d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_k3.png", nyux, nyuy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_k3.png", nyux, nyuy);
 			sujihi = Primitive.SetArrayValue(kazu, sujihi, su);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 3d, sujinyu == 2d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_a3.png", nyux, nyuy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_a3.png", nyux, nyuy);
 			sujihi = Primitive.SetArrayValue(kazu, sujihi, su);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 4d, sujinyu == 1d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_k4.png", nyux, nyuy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_k4.png", nyux, nyuy);
 			sujihi = Primitive.SetArrayValue(kazu, sujihi, su);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 4d, sujinyu == 2d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_a4.png", nyux, nyuy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_a4.png", nyux, nyuy);
 			sujihi = Primitive.SetArrayValue(kazu, sujihi, su);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 5d, sujinyu == 1d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_k5.png", nyux, nyuy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_k5.png", nyux, nyuy);
 			sujihi = Primitive.SetArrayValue(kazu, sujihi, su);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 5d, sujinyu == 2d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_a5.png", nyux, nyuy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_a5.png", nyux, nyuy);
 			sujihi = Primitive.SetArrayValue(kazu, sujihi, su);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 6d, sujinyu == 1d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_k6.png", nyux, nyuy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_k6.png", nyux, nyuy);
 			sujihi = Primitive.SetArrayValue(kazu, sujihi, su);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 6d, sujinyu == 2d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_a6.png", nyux, nyuy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_a6.png", nyux, nyuy);
 			sujihi = Primitive.SetArrayValue(kazu, sujihi, su);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 7d, sujinyu == 1d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_k7.png", nyux, nyuy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_k7.png", nyux, nyuy);
 			sujihi = Primitive.SetArrayValue(kazu, sujihi, su);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 7d, sujinyu == 2d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_a7.png", nyux, nyuy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_a7.png", nyux, nyuy);
 			sujihi = Primitive.SetArrayValue(kazu, sujihi, su);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 8d, sujinyu == 1d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_k8.png", nyux, nyuy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_k8.png", nyux, nyuy);
 			sujihi = Primitive.SetArrayValue(kazu, sujihi, su);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 8d, sujinyu == 2d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_a8.png", nyux, nyuy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_a8.png", nyux, nyuy);
 			sujihi = Primitive.SetArrayValue(kazu, sujihi, su);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 9d, sujinyu == 1d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_k9.png", nyux, nyuy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_k9.png", nyux, nyuy);
 			sujihi = Primitive.SetArrayValue(kazu, sujihi, su);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 9d, sujinyu == 2d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_a9.png", nyux, nyuy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_a9.png", nyux, nyuy);
 			sujihi = Primitive.SetArrayValue(kazu, sujihi, su);
 		}
 		// kazu 0 uses one image for both sujinyu values, and this branch still writes 0 into
 		// sujihi[su], so a cleared cell reads back as 0.
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 0d, Primitive.op_Or(sujinyu == 1d, sujinyu == 2d))))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_c.png", nyux, nyuy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_c.png", nyux, nyuy);
 			sujihi = Primitive.SetArrayValue(kazu, sujihi, su);
 		}
 	}
@@ -126,43 +126,43 @@ internal sealed partial class _SmallBasicProgram
 	{
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 1d, sujinyu == 3d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_m1.png", memox, memoy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_m1.png", memox, memoy);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 2d, sujinyu == 3d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_m2.png", memox, memoy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_m2.png", memox, memoy);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 3d, sujinyu == 3d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_m3.png", memox, memoy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_m3.png", memox, memoy);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 4d, sujinyu == 3d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_m4.png", memox, memoy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_m4.png", memox, memoy);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 5d, sujinyu == 3d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_m5.png", memox, memoy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_m5.png", memox, memoy);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 6d, sujinyu == 3d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_m6.png", memox, memoy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_m6.png", memox, memoy);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 7d, sujinyu == 3d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_m7.png", memox, memoy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_m7.png", memox, memoy);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 8d, sujinyu == 3d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_m8.png", memox, memoy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_m8.png", memox, memoy);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 9d, sujinyu == 3d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_m9.png", memox, memoy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_m9.png", memox, memoy);
 		}
 		if (Primitive.ConvertToBoolean(Primitive.op_And(kazu == 0d, sujinyu == 3d)))
 		{
-			GraphicsWindow.DrawImage("C:\\sbuser\\BASIC\\sudoku\\sudoku_mc.png", memox, memoy);
+			GraphicsWindow.DrawImage("C:\\obtadex\\BASIC\\sudoku\\sudoku_mc.png", memox, memoy);
 		}
 	}
 	
