@@ -18,19 +18,16 @@ namespace Microsoft.SmallBasic.Library
 
         public static Primitive Width
         {
-            get { return Window.ClientSize.Width; }
             set { Resize(new Size((int)value.Number, Window.ClientSize.Height)); }
         }
 
         public static Primitive Height
         {
-            get { return Window.ClientSize.Height; }
             set { Resize(new Size(Window.ClientSize.Width, (int)value.Number)); }
         }
 
         public static Primitive Title
         {
-            get { return Window.Text; }
             set { Window.Text = value.ToString(); }
         }
 
