@@ -108,14 +108,18 @@ internal static class ProgramWindow
     }
 
     // Cell 1 to 81, numbered row by row: its centre.
-    public static string AtCell(int cell, Bitmap picture = null) => At(30 * ((cell - 1) % 9) + 45, 30 * ((cell - 1) / 9) + 45, picture);
-
-    public static void ClickCell(int cell) => Click(30 * ((cell - 1) % 9) + 45, 30 * ((cell - 1) / 9) + 45);
+    private static Point CellCentre(int cell) => new Point(30 * ((cell - 1) % 9) + 45, 30 * ((cell - 1) / 9) + 45);
 
     // The palette: digits 1 to 9, and 0 for clear.
-    public static string AtPalette(int digit, Bitmap picture = null) => At(digit == 0 ? 375 : 345 + 30 * ((digit - 1) % 3), digit == 0 ? 135 : 45 + 30 * ((digit - 1) / 3), picture);
+    private static Point PaletteCentre(int digit) => digit == 0 ? new Point(375, 135) : new Point(345 + 30 * ((digit - 1) % 3), 45 + 30 * ((digit - 1) / 3));
 
-    public static void ClickPalette(int digit) => Click(digit == 0 ? 375 : 345 + 30 * ((digit - 1) % 3), digit == 0 ? 135 : 45 + 30 * ((digit - 1) / 3));
+    public static string AtCell(int cell, Bitmap picture = null) => At(CellCentre(cell).X, CellCentre(cell).Y, picture);
+
+    public static void ClickCell(int cell) => Click(CellCentre(cell).X, CellCentre(cell).Y);
+
+    public static string AtPalette(int digit, Bitmap picture = null) => At(PaletteCentre(digit).X, PaletteCentre(digit).Y, picture);
+
+    public static void ClickPalette(int digit) => Click(PaletteCentre(digit).X, PaletteCentre(digit).Y);
 
     public static void ProblemInput() => Click(470, 45);
 
