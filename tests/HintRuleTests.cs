@@ -29,25 +29,26 @@ public class HintRuleTests
             {
                 grid[r * 9 + (3 * (r % 3) + r / 3 + shift) % 9] = 0;
             }
-            ProblemInput();
-            Enter(grid);
-            Hint(button);
-            for (int cell = 1; cell <= 81; cell++)
-            {
-                Assert.Equal(grid[cell - 1] == 0 ? marker : "sudoku_k" + grid[cell - 1], AtCell(cell));
-            }
+            AssertHintShows(grid, button, marker);
         }
         int[] rectangle = Digits();
         foreach (int cell in Rectangle)
         {
             rectangle[cell - 1] = 0;
         }
+        AssertHintShows(rectangle, button, "sudoku_c");
+    }
+
+    // Enters the grid as a problem, presses the hint button, and expects each empty cell to show
+    // the given image and every other cell its digit.
+    private static void AssertHintShows(int[] grid, int button, string empty)
+    {
         ProblemInput();
-        Enter(rectangle);
+        Enter(grid);
         Hint(button);
         for (int cell = 1; cell <= 81; cell++)
         {
-            Assert.Equal(rectangle[cell - 1] == 0 ? "sudoku_c" : "sudoku_k" + rectangle[cell - 1], AtCell(cell));
+            Assert.Equal(grid[cell - 1] == 0 ? empty : "sudoku_k" + grid[cell - 1], AtCell(cell));
         }
     }
 }
