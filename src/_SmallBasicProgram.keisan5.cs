@@ -17,6 +17,7 @@ internal sealed partial class _SmallBasicProgram
 
   private static void MarkGivenDigit(int cell, int[] peers)
   {
+    // i is a shared field; a value outside 1 to 9 matches no i, so nothing is marked.
     i = 1;
     while (Primitive.ConvertToBoolean(i <= 9))
     {
@@ -24,19 +25,14 @@ internal sealed partial class _SmallBasicProgram
       {
         foreach (int peer in peers)
         {
-          SetHint(peer, i);
+          MarkHint(peer, i);
         }
         for (int digit = 1; digit <= 9; digit++)
         {
-          SetHint(cell, digit);
+          MarkHint(cell, digit);
         }
       }
       i += 1;
     }
-  }
-
-  private static void SetHint(Primitive cell, Primitive digit)
-  {
-    sujihinto = Primitive.SetArrayValue(Primitive.SetArrayValue(1, Primitive.GetArrayValue(sujihinto, cell), digit), sujihinto, cell);
   }
 }
