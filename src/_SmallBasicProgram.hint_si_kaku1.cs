@@ -1,4 +1,3 @@
-using Microsoft.SmallBasic;
 using Microsoft.SmallBasic.Library;
 internal sealed partial class _SmallBasicProgram {
     internal static void hint_si_kaku1() {

@@ -1,8 +1,6 @@
-using System;
 using SB = Microsoft.SmallBasic.Library;
-using SBArray = Microsoft.SmallBasic.Library.Array;
 
-internal sealed partial class _SmallBasicProgram // Methods
+internal sealed partial class _SmallBasicProgram
 {
 	internal static void hint_si_kaku9()
 	{

@@ -1,6 +1,3 @@
-#pragma warning disable
-
-using Microsoft.SmallBasic;
 using Microsoft.SmallBasic.Library;
 
 internal sealed partial class _SmallBasicProgram

@@ -8,7 +8,6 @@
  */
 using Microsoft.SmallBasic.Library;
 
-// User program code
 internal sealed partial class _SmallBasicProgram
 {
 	/// <summary>

@@ -1,4 +1,3 @@
-#pragma warning disable
 internal sealed partial class _SmallBasicProgram 
  {
 	internal static void memo7()

@@ -1,5 +1,5 @@
 // Stand-in for the runtime library, written from this program's calls: the callback type, the
-// text window, the array type and the program's begin and end.
+// text window and the program's begin and end.
 using System.Windows.Forms;
 
 namespace Microsoft.SmallBasic.Library
@@ -12,10 +12,6 @@ namespace Microsoft.SmallBasic.Library
         public static void PauseIfVisible()
         {
         }
-    }
-
-    public static class Array
-    {
     }
 }
 
